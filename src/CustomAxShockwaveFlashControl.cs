@@ -1,0 +1,6 @@
+namespace FlashPlayerTool
+{
+    public class CustomAxShockwaveFlashControl : AxShockwaveFlashObjects.AxShockwaveFlash
+    {
+    }
+}
